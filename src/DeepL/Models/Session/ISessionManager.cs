@@ -1,0 +1,7 @@
+namespace DeepL.Models.Session
+{
+	public interface ISessionManager
+	{
+		string SessionId { get; }
+	}
+}

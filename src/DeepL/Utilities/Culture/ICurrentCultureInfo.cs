@@ -1,0 +1,7 @@
+namespace DeepL.Utilities.Culture
+{
+	public interface ICurrentCultureInfo
+	{
+		string CurrentCulture { get; }
+	}
+}
